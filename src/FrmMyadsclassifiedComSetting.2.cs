@@ -1,0 +1,217 @@
+using System;
+using System.Collections.Generic;
+
+namespace Obsalin
+{
+    public partial class FrmMyadsclassifiedComSetting : Sunny.UI.UIEditForm
+    {
+        private AppSession Session;
+        private bool SdhInit;
+        private System.ComponentModel.IContainer components;
+        private Sunny.UI.UITabControl Tab1;
+        private System.Windows.Forms.TabPage TabOptions;
+        private System.Windows.Forms.TabPage TabFilters;
+        private Sunny.UI.UITextBox FilterUrls;
+        private Sunny.UI.UILabel LblFilterUrls;
+        private Sunny.UI.UILabel LblSecond1;
+        private Sunny.UI.UITextBox IntervalListMin;
+        private Sunny.UI.UILabel LblIntervalList;
+        private Sunny.UI.UILabel uiLabel11;
+        private Sunny.UI.UITextBox IntervalListMax;
+        private Sunny.UI.UILabel uiLabel7;
+        private Sunny.UI.UITextBox IntervalNextPageMax;
+        private Sunny.UI.UILabel LblSecond2;
+        private Sunny.UI.UITextBox IntervalNextPageMin;
+        private Sunny.UI.UILabel LblIntervalNextPage;
+        private Sunny.UI.UILabel uiLabel1;
+        private Sunny.UI.UITextBox IntervalDetailMax;
+        private Sunny.UI.UILabel LblSecond3;
+        private Sunny.UI.UITextBox IntervalDetailMin;
+        private Sunny.UI.UILabel LblIntervalDetail;
+        private Sunny.UI.UISymbolButton BtnReset;
+        private Sunny.UI.UITextBox Password;
+        private Sunny.UI.UILabel LblPassword;
+        private Sunny.UI.UITextBox Username;
+        private Sunny.UI.UILabel LblUsername;
+        private Sunny.UI.UILabel LblLogin;
+        private Sunny.UI.UILabel LblInterval;
+        private Sunny.UI.UILabel LblOptions;
+        private Sunny.UI.UICheckBox IsSaveOnlyHasPhone;
+        private Sunny.UI.UILabel FilterPhoneInitialInfo;
+        private Sunny.UI.UITextBox FilterPhoneInitial;
+        private Sunny.UI.UILabel LblPhoneFormat;
+        private Sunny.UI.UILabel LblFilterPhoneInitial;
+        private Sunny.UI.UIComboBox PhoneFormat;
+
+        public FrmMyadsclassifiedComSetting(AppSession session)
+        {
+            SdhInit = false;
+            components = null;
+            InitializeComponent();
+            Session = session;
+            TabOptions.BackColor = BackColor;
+            TabFilters.BackColor = BackColor;
+            App.TranslateForms.Add(this);
+            TranslateForm();
+        }
+
+        private void PhoneFormat_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            Session.Settings.PhoneFormat = PhoneFormat.Text;
+            if (SdhInit) SetFilterPhoneInitial();
+        }
+
+        private void FrmMyadsclassifiedComSetting_Load(object sender, EventArgs e)
+        {
+            SetCfg(Session.Settings);
+
+            SdhInit = true;
+
+            SetFilterPhoneInitial();
+        }
+
+        private void BtnReset_Click(object sender, EventArgs e)
+        {
+            var cfg = new AppSettings();
+            SetCfg(cfg);
+        }
+
+        private void IsSaveOnlyHasPhone_CheckedChanged(object sender, EventArgs e)
+        {
+            Session.Settings.IsSaveOnlyHasPhone = IsSaveOnlyHasPhone.Checked;
+        }
+
+        private void btnOK_Click(object sender, EventArgs e)
+        {
+            int i = 0;
+
+            try
+            {
+                i = 1;
+           
+                Session.Settings.PhoneFormat = PhoneFormat.Text;
+                Session.Settings.FilterPhoneInitial = FilterPhoneInitial.Text;
+
+                i = 2;
+
+                if (IntervalListMin.Text == "") IntervalListMin.Text = "15";
+                if (IntervalListMax.Text == "") IntervalListMax.Text = "20";
+                if (IntervalNextPageMin.Text == "") IntervalNextPageMin.Text = "15";
+                if (IntervalNextPageMax.Text == "") IntervalNextPageMax.Text = "30";
+                if (IntervalDetailMin.Text == "") IntervalDetailMin.Text = "15";
+                if (IntervalDetailMax.Text == "") IntervalDetailMax.Text = "30";
+                if (StringHelper.Right(FilterUrls.Text, 1) == "/")
+                  FilterUrls.Text = StringHelper.Left(FilterUrls.Text, FilterUrls.Text.Length - 1);
+
+                i = 3;
+                Session.Settings.Username = Username.Text;
+                Session.Settings.Password = Password.Text.EncryptRSA("");
+                Session.Settings.IsSaveOnlyHasPhone = IsSaveOnlyHasPhone.Checked;
+                Session.Settings.IntervalListMin = Convert.ToInt32(IntervalListMin.Text);
+                Session.Settings.IntervalListMax = Convert.ToInt32(IntervalListMax.Text);
+                Session.Settings.IntervalNextPageMin = Convert.ToInt32(IntervalNextPageMin.Text);
+                Session.Settings.IntervalNextPageMax = Convert.ToInt32(IntervalNextPageMax.Text);
+                Session.Settings.IntervalDetailMin = Convert.ToInt32(IntervalDetailMin.Text);
+                Session.Settings.IntervalDetailMax = Convert.ToInt32(IntervalDetailMax.Text);
+                Session.Settings.FilterUrls = FilterUrls.Text;
+                Session.LastUpdate = DateTime.Now;
+            }
+            catch (Exception ex)
+            {
+                App.Debug($"{i} - {ex.Message}", "");
+            }
+        }
+
+        private void FilterPhoneInitial_TextChanged(object sender, EventArgs e)
+        {
+            if (SdhInit) SetFilterPhoneInitial();
+        }
+
+        public void SetCfg(AppSettings cfg)
+        {
+            Username.Text = cfg.Username;
+            Password.Text = "";
+            FilterPhoneInitial.Text = cfg.FilterPhoneInitial;
+            PhoneFormat.SelectedIndex = PhoneFormat.FindStringExact(cfg.PhoneFormat);
+
+            if (!string.IsNullOrEmpty(cfg.Password))
+                Password.Text = cfg.Password.DecryptRSA("");
+
+            IsSaveOnlyHasPhone.Checked = cfg.IsSaveOnlyHasPhone;
+            IntervalListMin.Text = cfg.IntervalListMin.ToString();
+            IntervalListMax.Text = cfg.IntervalListMax.ToString();
+            IntervalNextPageMin.Text = cfg.IntervalNextPageMin.ToString();
+            IntervalNextPageMax.Text = cfg.IntervalNextPageMax.ToString();
+            IntervalDetailMin.Text = cfg.IntervalDetailMin.ToString();
+            IntervalDetailMax.Text = cfg.IntervalDetailMax.ToString();
+            FilterUrls.Text = cfg.FilterUrls;
+        }
+
+        public void TranslateForm()
+        {
+            var t = TranslationText.Current;
+            Text = t.Options;
+            TabOptions.Text = t.Options;
+            TabFilters.Text = t.Filters;
+            LblLogin.Text = t.Login;
+            LblUsername.Text = t.Username;
+            LblPassword.Text = t.Password;
+            LblOptions.Text = t.Options;
+            IsSaveOnlyHasPhone.Text = t.IsSaveOnlyHasPhone;
+            LblInterval.Text = t.Interval;
+            LblIntervalList.Text = t.GetList;
+            LblIntervalNextPage.Text = t.NextPage;
+            LblIntervalDetail.Text = t.GetDetail;
+            LblSecond1.Text = t.Seconds;
+            LblSecond2.Text = t.Seconds;
+            LblSecond3.Text = t.Seconds;
+            LblFilterUrls.Text = t.FilterBlockedUrls;
+            BtnReset.Text = t.ResetDefault;
+        }
+
+        public void SetFilterPhoneInitial()
+        {
+            string initial = "";
+
+            try
+            {
+                FilterPhoneInitial.Text = FilterPhoneInitial.Text.Replace(@" ", "");
+                Session.Settings.FilterPhoneInitial = FilterPhoneInitial.Text;
+
+                if (!string.IsNullOrEmpty(PhoneFormat.Text) && !string.IsNullOrEmpty(FilterPhoneInitial.Text))
+                {
+                    var s = StringHelper.GetBetween(PhoneFormat.Text, "\\{", "\\}");
+
+                    if (!string.IsNullOrEmpty(FilterPhoneInitial.Text))
+                    {
+                        string[] t = FilterPhoneInitial.Text.Split(new[] { "," }, StringSplitOptions.None);
+                        var list = new List<string>();
+                        foreach (var f in t)
+                        {
+                            list.Add(s + f + "{0,7}");
+                        }
+                        initial = string.Join("|", list);
+                    }
+
+                }
+
+            }
+            catch (Exception ex)
+            {
+                App.Debug(ex.Message, "");
+            }
+
+            FilterPhoneInitialInfo.Text = initial + TranslationText.Current.PhoneInitial;
+        }
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && components != null)
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+    }
+
+}
