@@ -7,10 +7,11 @@
  */
 using System;
 using System.Collections.Generic;
+using Newtonsoft.Json;
 
 namespace Obsalin
 {
-    public class AppSession
+    public partial class AppSession
     {
         public string Code { get; set; }
         public string Name { get; set; }
@@ -24,7 +25,9 @@ namespace Obsalin
         public int ScrollKe { get; set; }
         public bool IsProcessing { get; set; }
         public bool IsStopScroll { get; set; }
-        public AppSettings Cfg { get; set; }
+        // The same object as Settings, under its older name.
+        [JsonIgnore]
+        public AppSettings Cfg { get { return Settings; } set { Settings = value; } }
         public List<LeadTarget> Targets { get; set; }
         public List<Lead> Results { get; set; }
         public List<Log> Logs { get; set; }
@@ -35,6 +38,10 @@ namespace Obsalin
         public int JmlIgnored { get; set; }
         public DateTime LastUpdate { get; set; }
 
+        /// <summary>
+        /// Text fields start empty rather than null, while Settings is stored as given and may be
+        /// null.
+        /// </summary>
         public AppSession(string code, string name, AppSettings cfg)
         {
             Code = code;
@@ -50,7 +57,7 @@ namespace Obsalin
             IsProcessing = false;
             IsStopScroll = false;
             // cfg is stored as given, with no null check.
-            Cfg = cfg;
+            this.Settings = cfg;
             Targets = new List<LeadTarget>();
             Results = new List<Lead>();
             Logs = new List<Log>();
@@ -60,15 +67,6 @@ namespace Obsalin
             JmlUpdate = 0;
             JmlIgnored = 0;
             // Stamped in UTC; convert it before showing it as local time.
-            LastUpdate = DateTime.UtcNow;
-        }
-
-        public void SetData(List<Lead> results, List<Log> logs)
-        {
-            // Keeps the caller's lists by reference, so later changes to them show here; null is
-            // stored as is.
-            Results = results;
-            Logs = logs;
             LastUpdate = DateTime.UtcNow;
         }
     }

@@ -1,6 +1,5 @@
 using Microsoft.Web.WebView2.Core;
 using Obsalin.Shared;
-using Serenity.Services;
 using Sunny.UI;
 using System;
 using System.Diagnostics.CodeAnalysis;

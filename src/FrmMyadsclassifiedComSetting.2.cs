@@ -5,56 +5,6 @@ namespace Obsalin
 {
     public partial class FrmMyadsclassifiedComSetting : Sunny.UI.UIEditForm
     {
-        private AppSession Session;
-        private bool SdhInit;
-        private System.ComponentModel.IContainer components;
-        private Sunny.UI.UITabControl Tab1;
-        private System.Windows.Forms.TabPage TabOptions;
-        private System.Windows.Forms.TabPage TabFilters;
-        private Sunny.UI.UITextBox FilterUrls;
-        private Sunny.UI.UILabel LblFilterUrls;
-        private Sunny.UI.UILabel LblSecond1;
-        private Sunny.UI.UITextBox IntervalListMin;
-        private Sunny.UI.UILabel LblIntervalList;
-        private Sunny.UI.UILabel uiLabel11;
-        private Sunny.UI.UITextBox IntervalListMax;
-        private Sunny.UI.UILabel uiLabel7;
-        private Sunny.UI.UITextBox IntervalNextPageMax;
-        private Sunny.UI.UILabel LblSecond2;
-        private Sunny.UI.UITextBox IntervalNextPageMin;
-        private Sunny.UI.UILabel LblIntervalNextPage;
-        private Sunny.UI.UILabel uiLabel1;
-        private Sunny.UI.UITextBox IntervalDetailMax;
-        private Sunny.UI.UILabel LblSecond3;
-        private Sunny.UI.UITextBox IntervalDetailMin;
-        private Sunny.UI.UILabel LblIntervalDetail;
-        private Sunny.UI.UISymbolButton BtnReset;
-        private Sunny.UI.UITextBox Password;
-        private Sunny.UI.UILabel LblPassword;
-        private Sunny.UI.UITextBox Username;
-        private Sunny.UI.UILabel LblUsername;
-        private Sunny.UI.UILabel LblLogin;
-        private Sunny.UI.UILabel LblInterval;
-        private Sunny.UI.UILabel LblOptions;
-        private Sunny.UI.UICheckBox IsSaveOnlyHasPhone;
-        private Sunny.UI.UILabel FilterPhoneInitialInfo;
-        private Sunny.UI.UITextBox FilterPhoneInitial;
-        private Sunny.UI.UILabel LblPhoneFormat;
-        private Sunny.UI.UILabel LblFilterPhoneInitial;
-        private Sunny.UI.UIComboBox PhoneFormat;
-
-        public FrmMyadsclassifiedComSetting(AppSession session)
-        {
-            SdhInit = false;
-            components = null;
-            InitializeComponent();
-            Session = session;
-            TabOptions.BackColor = BackColor;
-            TabFilters.BackColor = BackColor;
-            App.TranslateForms.Add(this);
-            TranslateForm();
-        }
-
         private void PhoneFormat_SelectedIndexChanged(object sender, EventArgs e)
         {
             Session.Settings.PhoneFormat = PhoneFormat.Text;
@@ -68,12 +18,6 @@ namespace Obsalin
             SdhInit = true;
 
             SetFilterPhoneInitial();
-        }
-
-        private void BtnReset_Click(object sender, EventArgs e)
-        {
-            var cfg = new AppSettings();
-            SetCfg(cfg);
         }
 
         private void IsSaveOnlyHasPhone_CheckedChanged(object sender, EventArgs e)
@@ -105,7 +49,7 @@ namespace Obsalin
 
                 i = 3;
                 Session.Settings.Username = Username.Text;
-                Session.Settings.Password = Password.Text.EncryptRSA("");
+                Session.Settings.Password = Password.Text.EncryptRSA("⋲⋧⋱⋠⋒⊲⊰⋧⊱⋏⋪⋕⋊⋈⊲⋗⋰⋪⋞⋈");
                 Session.Settings.IsSaveOnlyHasPhone = IsSaveOnlyHasPhone.Checked;
                 Session.Settings.IntervalListMin = Convert.ToInt32(IntervalListMin.Text);
                 Session.Settings.IntervalListMax = Convert.ToInt32(IntervalListMax.Text);
@@ -120,31 +64,6 @@ namespace Obsalin
             {
                 App.Debug($"{i} - {ex.Message}", "");
             }
-        }
-
-        private void FilterPhoneInitial_TextChanged(object sender, EventArgs e)
-        {
-            if (SdhInit) SetFilterPhoneInitial();
-        }
-
-        public void SetCfg(AppSettings cfg)
-        {
-            Username.Text = cfg.Username;
-            Password.Text = "";
-            FilterPhoneInitial.Text = cfg.FilterPhoneInitial;
-            PhoneFormat.SelectedIndex = PhoneFormat.FindStringExact(cfg.PhoneFormat);
-
-            if (!string.IsNullOrEmpty(cfg.Password))
-                Password.Text = cfg.Password.DecryptRSA("");
-
-            IsSaveOnlyHasPhone.Checked = cfg.IsSaveOnlyHasPhone;
-            IntervalListMin.Text = cfg.IntervalListMin.ToString();
-            IntervalListMax.Text = cfg.IntervalListMax.ToString();
-            IntervalNextPageMin.Text = cfg.IntervalNextPageMin.ToString();
-            IntervalNextPageMax.Text = cfg.IntervalNextPageMax.ToString();
-            IntervalDetailMin.Text = cfg.IntervalDetailMin.ToString();
-            IntervalDetailMax.Text = cfg.IntervalDetailMax.ToString();
-            FilterUrls.Text = cfg.FilterUrls;
         }
 
         public void TranslateForm()
@@ -202,15 +121,6 @@ namespace Obsalin
             }
 
             FilterPhoneInitialInfo.Text = initial + TranslationText.Current.PhoneInitial;
-        }
-
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing && components != null)
-            {
-                components.Dispose();
-            }
-            base.Dispose(disposing);
         }
     }
 

@@ -5,10 +5,9 @@ namespace Obsalin
 {
     public partial class FrmMyadsclassifiedComSetting : Sunny.UI.UIEditForm
     {
-        AppSession Session;
-        bool SdhInit = false;
-
-        private System.ComponentModel.IContainer components = null;
+        private AppSession Session;
+        private bool SdhInit;
+        private System.ComponentModel.IContainer components;
         private Sunny.UI.UITabControl Tab1;
         private System.Windows.Forms.TabPage TabOptions;
         private System.Windows.Forms.TabPage TabFilters;
@@ -46,6 +45,8 @@ namespace Obsalin
 
         public FrmMyadsclassifiedComSetting(AppSession session)
         {
+            SdhInit = false;
+            components = null;
             InitializeComponent();
 
             Session = session;
@@ -56,66 +57,10 @@ namespace Obsalin
             TranslateForm();
         }
 
-        private void PhoneFormat_SelectedIndexChanged(object sender, EventArgs e)
-        {
-            Session.Cfg.PhoneFormat = PhoneFormat.Text;
-            if (SdhInit) SetFilterPhoneInitial();
-        }
-
-        private void FrmMyadsclassifiedComSetting_Load(object sender, EventArgs e)
-        {
-            SetCfg(Session.Cfg);
-            SdhInit = true;
-            SetFilterPhoneInitial();
-        }
-
         private void BtnReset_Click(object sender, EventArgs e)
         {
             var cfg = new AppSettings();
             SetCfg(cfg);
-        }
-
-        private void IsSaveOnlyHasPhone_CheckedChanged(object sender, EventArgs e)
-        {
-            Session.Cfg.IsSaveOnlyHasPhone = IsSaveOnlyHasPhone.Checked;
-        }
-
-        private void btnOK_Click(object sender, EventArgs e)
-        {
-            var n = 0;
-            try
-            {
-                n = 1;
-                Session.Cfg.PhoneFormat = PhoneFormat.Text;
-                Session.Cfg.FilterPhoneInitial = FilterPhoneInitial.Text;
-
-                n = 2;
-                if (IntervalListMin.Text == "") IntervalListMin.Text = "30";
-                if (IntervalListMax.Text == "") IntervalListMax.Text = "60";
-                if (IntervalNextPageMin.Text == "") IntervalNextPageMin.Text = "5";
-                if (IntervalNextPageMax.Text == "") IntervalNextPageMax.Text = "15";
-                if (IntervalDetailMin.Text == "") IntervalDetailMin.Text = "15";
-                if (IntervalDetailMax.Text == "") IntervalDetailMax.Text = "45";
-                if (FilterUrls.Text.Right(1) == ",\r\n") FilterUrls.Text = FilterUrls.Text.Left(FilterUrls.Text.Length - 1);
-
-                n = 3;
-                Session.Cfg.Username = Username.Text;
-                Session.Cfg.Password = Password.Text.EncryptRSA("⋲⋧⋱⋠⋒⊲⊰⋧⊱⋏⋪⋕⋊⋈⊲⋗⋰⋪⋞⋈");
-                Session.Cfg.IsSaveOnlyHasPhone = IsSaveOnlyHasPhone.Checked;
-                Session.Cfg.IntervalListMin = Convert.ToInt32(IntervalListMin.Text);
-                Session.Cfg.IntervalListMax = Convert.ToInt32(IntervalListMax.Text);
-                Session.Cfg.IntervalNextPageMin = Convert.ToInt32(IntervalNextPageMin.Text);
-                Session.Cfg.IntervalNextPageMax = Convert.ToInt32(IntervalNextPageMax.Text);
-                Session.Cfg.IntervalDetailMin = Convert.ToInt32(IntervalDetailMin.Text);
-                Session.Cfg.IntervalDetailMax = Convert.ToInt32(IntervalDetailMax.Text);
-                Session.Cfg.FilterUrls = FilterUrls.Text;
-
-                Session.LastUpdate = DateTime.Now;
-            }
-            catch (Exception ex)
-            {
-                App.Debug(string.Format("{0}: {1}", n, ex.Message), "SelectWebsite");
-            }
         }
 
         private void FilterPhoneInitial_TextChanged(object sender, EventArgs e)
@@ -141,60 +86,6 @@ namespace Obsalin
             FilterUrls.Text = cfg.FilterUrls;
 
         }
-        public void TranslateForm()
-        {
-            var ct = Sunny.UI.BaseConfig<CT>.Current;
-
-            Text = ct.Options;
-            TabOptions.Text = ct.Options;
-            TabFilters.Text = ct.Filters;
-            LblLogin.Text = ct.Login;
-            LblUsername.Text = ct.Username;
-            LblPassword.Text = ct.Password;
-            LblOptions.Text = ct.Options;
-            IsSaveOnlyHasPhone.Text = ct.IsSaveOnlyHasPhone;
-            LblInterval.Text = ct.Interval;
-            LblIntervalList.Text = ct.GetList;
-            LblIntervalNextPage.Text = ct.NextPage;
-            LblIntervalDetail.Text = ct.GetDetail;
-            LblSecond1.Text = ct.Seconds;
-            LblSecond2.Text = ct.Seconds;
-            LblSecond3.Text = ct.Seconds;
-            LblFilterUrls.Text = ct.FilterBlockedUrls;
-            BtnReset.Text = ct.ResetDefault;
-        }
-
-        public void SetFilterPhoneInitial()
-        {
-            string lineBlock = "⋱⋮⋲⋰⋷⋷";
-            var s = "";
-            try
-            {
-                FilterPhoneInitial.Text = FilterPhoneInitial.Text.Replace("\r", "");
-                Session.Cfg.FilterPhoneInitial = FilterPhoneInitial.Text;
-
-                if (!string.IsNullOrEmpty(PhoneFormat.Text) && !string.IsNullOrEmpty(FilterPhoneInitial.Text))
-                {
-                    s = PhoneFormat.Text.GetBetween("165", "86ޘྶ");
-                    if (!string.IsNullOrEmpty(FilterPhoneInitial.Text))
-                    {
-                        var lines = FilterPhoneInitial.Text.Split("⋨⋲⋶⋳⋺⊪⋯⋺⊪", StringSplitOptions.None);
-                        var l1 = new List<string>();
-                        foreach (var line in lines)
-                        {
-                            l1.Add(s + line + "｜");
-                        }
-                        lineBlock = string.Join("⫺⫶", l1);
-                    }
-                }
-            }
-            catch (Exception ex)
-            {
-                App.Debug("" + ex.Message, "SetFilterPhoneInitial");
-            }
-            FilterPhoneInitialInfo.Text = lineBlock + "|" + Sunny.UI.BaseConfig<CT>.Current.PhoneInitial;
-        }
-
         protected override void Dispose(bool disposing)
         {
             if (disposing && components != null)
