@@ -1,0 +1,117 @@
+using System;
+using System.IO;
+using System.Reflection;
+using System.Linq;
+using Obsalin.Shared;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace Obsalin.Tests
+{
+    public class RunTests : IDisposable
+    {
+        private readonly string Dir = Path.Combine(Path.GetTempPath(), "obsalin-" + Guid.NewGuid().ToString("N"));
+        private readonly Account Account = new Account { Code = "T", Id = Guid.NewGuid().ToString("N") };
+
+        public RunTests()
+        {
+            Directory.CreateDirectory(Path.Combine(Dir, "ad"));
+            File.WriteAllText(Path.Combine(Dir, "list.html"),
+                "<a href=\"ad/1.html\">1</a><a href=\"ad/2.html\">2</a><a href=\"ad/1.html\">1 again</a><a href=\"ad/3.html\">3</a><a href=\"list.html\">home</a>");
+            File.WriteAllText(Path.Combine(Dir, "ad", "1.html"), "<h1 class=\"name\">Budi &amp; Sons</h1><a href=\"tel:+62811\">call</a><a href=\"tel:+62999\">x</a>");
+            File.WriteAllText(Path.Combine(Dir, "ad", "2.html"), "<h1>Siti</h1><a href=\"tel:+62822\">call</a>");
+            File.WriteAllText(Path.Combine(Dir, "ad", "3.html"), "<h1>Agus</h1><p>no phone</p>");
+        }
+
+        public void Dispose()
+        {
+            Directory.Delete(Dir, true);
+            File.Delete(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Session_T_" + Account.Id + ".json"));
+        }
+
+        internal static T Get<T>(object form, string name)
+        {
+            return (T)form.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
+        }
+
+        private AppPlugin Plugin(Action<AppSettings> settings = null)
+        {
+            var plugin = new AppPlugin(Account, null);
+            var s = plugin.FrmPlugin.Session.Settings;
+            s.IntervalListMin = s.IntervalListMax = s.IntervalNextPageMin = s.IntervalNextPageMax = s.IntervalDetailMin = s.IntervalDetailMax = 0;
+            settings?.Invoke(s);
+            plugin.PluginForm().Show();
+            Get<Sunny.UI.UITextBox>(plugin.FrmPlugin, "Category").Text = new Uri(Path.Combine(Dir, "list.html")).ToString();
+            return plugin;
+        }
+
+        [Fact]
+        public void StartCollectsLeadsFromListAndAdPages()
+        {
+            var plugin = Plugin();
+            plugin.Start().GetAwaiter().GetResult();
+
+            var form = plugin.FrmPlugin;
+            var leads = Get<ResultGrid>(form, "Result").Datas;
+            Assert.Equal(new[] { "Budi & Sons|+62811", "Siti|+62822", "Agus|" }, leads.Select(l => l.Name + "|" + l.Phone));
+            Assert.EndsWith("/ad/1.html", leads[0].Url);
+            Assert.Equal(3, form.Session.JmlInsert);
+            Assert.Equal(3, form.Session.Results.Count);
+            Assert.Empty(form.Session.Targets);
+            Assert.Equal(3, Get<System.Windows.Forms.ProgressBar>(form, "Progres").Value);
+            Assert.False(form.Session.IsProcessing);
+            Assert.Equal("Start", Get<Sunny.UI.UISymbolButton>(form, "BtnProses").Text);
+            plugin.PluginForm().Close();
+        }
+
+        [Fact]
+        public void BlockedAdIsNotReadAndLimitStopsTheList()
+        {
+            var plugin = Plugin(s => s.FilterUrls = "*/ad/1.html" + Environment.NewLine + "http://blocked.invalid/*");
+            Get<Sunny.UI.UITextBox>(plugin.FrmPlugin, "LimitResults").Text = "2";
+            plugin.Start().GetAwaiter().GetResult();
+
+            var leads = Get<ResultGrid>(plugin.FrmPlugin, "Result").Datas;
+            Assert.Equal(new[] { "|", "Siti|+62822" }, leads.Select(l => l.Name + "|" + l.Phone));
+            Assert.Equal(2, plugin.FrmPlugin.Session.ListIds.Count);
+            plugin.PluginForm().Close();
+        }
+
+        [Fact]
+        public void LeadWithoutPhoneIsIgnoredWhenOnlyPhonesAreSaved()
+        {
+            var plugin = Plugin(s => s.IsSaveOnlyHasPhone = true);
+            plugin.Start().GetAwaiter().GetResult();
+
+            var session = plugin.FrmPlugin.Session;
+            Assert.Equal(new[] { "Budi & Sons", "Siti" }, session.Results.Select(l => l.Name));
+            Assert.Equal(2, session.JmlInsert);
+            Assert.Equal(1, session.JmlIgnored);
+
+            plugin.ResetCount();
+            Assert.Equal(0, session.JmlInsert + session.JmlUpdate + session.JmlIgnored);
+            plugin.PluginForm().Close();
+        }
+
+        [Fact]
+        public void SavedRunWithTargetsLeftResumesInANewForm()
+        {
+            var first = new AppPlugin(Account, null);
+            first.FrmPlugin.Session.Targets.Add(new LeadTarget { Url = new Uri(Path.Combine(Dir, "ad", "2.html")).ToString() });
+            first.FrmPlugin.Session.Settings.IntervalDetailMax = 0;
+            first.FrmPlugin.Session.Settings.IntervalDetailMin = 0;
+            first.FrmPlugin.SaveSession(true);
+
+            var second = new AppPlugin(Account, null);
+            Assert.Single(second.FrmPlugin.Session.Targets);
+            second.PluginForm().Show();
+
+            Assert.Empty(second.FrmPlugin.Session.Targets);
+            Assert.Equal("Siti", Get<ResultGrid>(second.FrmPlugin, "Result").Datas.Single().Name);
+            second.Stop();
+            Assert.Equal("Siti", new AppPlugin(Account, null).FrmPlugin.Session.Results.Single().Name);
+            second.PluginForm().Close();
+        }
+    }
+}
