@@ -2,6 +2,7 @@ using System;
 using System.IO;
 using System.Reflection;
 using System.Linq;
+using System.Threading.Tasks;
 using Obsalin.Shared;
 using Xunit;
 
@@ -47,10 +48,10 @@ namespace Obsalin.Tests
         }
 
         [Fact]
-        public void StartCollectsLeadsFromListAndAdPages()
+        public async Task StartCollectsLeadsFromListAndAdPages()
         {
             var plugin = Plugin();
-            plugin.Start().GetAwaiter().GetResult();
+            await plugin.Start();
 
             var form = plugin.FrmPlugin;
             var leads = Get<ResultGrid>(form, "Result").Datas;
@@ -66,11 +67,11 @@ namespace Obsalin.Tests
         }
 
         [Fact]
-        public void BlockedAdIsNotReadAndLimitStopsTheList()
+        public async Task BlockedAdIsNotReadAndLimitStopsTheList()
         {
             var plugin = Plugin(s => s.FilterUrls = "*/ad/1.html" + Environment.NewLine + "http://blocked.invalid/*");
             Get<Sunny.UI.UITextBox>(plugin.FrmPlugin, "LimitResults").Text = "2";
-            plugin.Start().GetAwaiter().GetResult();
+            await plugin.Start();
 
             var leads = Get<ResultGrid>(plugin.FrmPlugin, "Result").Datas;
             Assert.Equal(new[] { "|", "Siti|+62822" }, leads.Select(l => l.Name + "|" + l.Phone));
@@ -79,10 +80,10 @@ namespace Obsalin.Tests
         }
 
         [Fact]
-        public void LeadWithoutPhoneIsIgnoredWhenOnlyPhonesAreSaved()
+        public async Task LeadWithoutPhoneIsIgnoredWhenOnlyPhonesAreSaved()
         {
             var plugin = Plugin(s => s.IsSaveOnlyHasPhone = true);
-            plugin.Start().GetAwaiter().GetResult();
+            await plugin.Start();
 
             var session = plugin.FrmPlugin.Session;
             Assert.Equal(new[] { "Budi & Sons", "Siti" }, session.Results.Select(l => l.Name));
