@@ -1,3 +1,5 @@
+using System;
+using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using Obsalin.Shared;
@@ -21,6 +23,7 @@ namespace Obsalin.Tests
             plugin.Stop();
             Assert.True(plugin.FrmPlugin.IsDisposed);
             plugin.PluginForm().Close();
+            File.Delete(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Session_CODE_plugin-test.json"));
         }
     }
 }

@@ -20,7 +20,7 @@ namespace Host
             ClientSize = new System.Drawing.Size(820, 540);
 
             var buttons = new FlowLayoutPanel { Dock = DockStyle.Top, Height = 36 };
-            buttons.Controls.Add(MakeButton("Start", async () => await Plugin.Start()));
+            buttons.Controls.Add(MakeButton("Start", () => Plugin.Start()));
             buttons.Controls.Add(MakeButton("Stop", Plugin.Stop));
             buttons.Controls.Add(MakeButton("Reset count", Plugin.ResetCount));
 
