@@ -14,7 +14,7 @@ namespace Obsalin
         {
             BtnContinue.Visible = false;
 
-            if (Session.LastProcess == "")
+            if (Session.LastProcess != "")
             {
                 Category.Enabled = false;
                 LimitResults.Enabled = false;

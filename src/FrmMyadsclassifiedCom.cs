@@ -62,6 +62,7 @@ namespace Obsalin
                 if (added == 0 || Session.Targets.Count >= Session.TargetLimit) break;
                 WaitSeconds(Session.Settings.IntervalNextPageMin, Session.Settings.IntervalNextPageMax);
             }
+            Session.LastProcess = nameof(GetDetail);
             Session.LastUpdate = DateTime.Now;
             RestoreUiState();
         }
@@ -101,6 +102,8 @@ namespace Obsalin
                 AdvanceProgress();
                 if (Session.Targets.Count > 0) WaitSeconds(Session.Settings.IntervalDetailMin, Session.Settings.IntervalDetailMax);
             }
+            // A run that is stopped or closed with targets left resumes when the form is next loaded.
+            if (Session.Targets.Count == 0) Session.LastProcess = "";
             ApplyIdleState();
         }
 

@@ -96,22 +96,30 @@ namespace Obsalin.Tests
         }
 
         [Fact]
-        public void SavedRunWithTargetsLeftResumesInANewForm()
+        public async Task RunClosedWithTargetsLeftResumesInANewForm()
         {
-            var first = new AppPlugin(Account, null);
-            first.FrmPlugin.Session.Targets.Add(new LeadTarget { Url = new Uri(Path.Combine(Dir, "ad", "2.html")).ToString() });
-            first.FrmPlugin.Session.Settings.IntervalDetailMax = 0;
-            first.FrmPlugin.Session.Settings.IntervalDetailMin = 0;
-            first.FrmPlugin.SaveSession(true);
+            var sessionFile = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Session_T_" + Account.Id + ".json");
+            var first = Plugin(s => s.IntervalDetailMin = s.IntervalDetailMax = 2);
+            Assert.False(File.Exists(sessionFile));
+
+            // The host stops the plug-in while it waits after the first ad.
+            var timer = new System.Windows.Forms.Timer { Interval = 500 };
+            timer.Tick += (sender, e) => { timer.Stop(); first.Stop(); };
+            timer.Start();
+            await first.Start();
+            Assert.Equal(2, first.FrmPlugin.Session.Targets.Count);
 
             var second = new AppPlugin(Account, null);
-            Assert.Single(second.FrmPlugin.Session.Targets);
+            second.FrmPlugin.Session.Settings.IntervalDetailMin = second.FrmPlugin.Session.Settings.IntervalDetailMax = 0;
             second.PluginForm().Show();
 
             Assert.Empty(second.FrmPlugin.Session.Targets);
-            Assert.Equal("Siti", Get<ResultGrid>(second.FrmPlugin, "Result").Datas.Single().Name);
+            Assert.Equal(new[] { "Siti", "Agus" }, Get<ResultGrid>(second.FrmPlugin, "Result").Datas.Select(l => l.Name));
             second.Stop();
-            Assert.Equal("Siti", new AppPlugin(Account, null).FrmPlugin.Session.Results.Single().Name);
+            var saved = new AppPlugin(Account, null).FrmPlugin.Session;
+            Assert.Equal(new[] { "Budi & Sons", "Siti", "Agus" }, saved.Results.Select(l => l.Name));
+            Assert.Equal("", saved.LastProcess);
+            first.PluginForm().Close();
             second.PluginForm().Close();
         }
     }
