@@ -63,7 +63,7 @@ namespace Obsalin
                 WaitSeconds(Session.Settings.IntervalNextPageMin, Session.Settings.IntervalNextPageMax);
             }
             Session.LastProcess = nameof(GetDetail);
-            Session.LastUpdate = DateTime.Now;
+            Session.LastUpdate = DateTime.UtcNow;
             RestoreUiState();
         }
 
@@ -98,7 +98,7 @@ namespace Obsalin
                     Result.Datas.Add(lead);
                 }
                 Session.Targets.RemoveAt(0);
-                Session.LastUpdate = DateTime.Now;
+                Session.LastUpdate = DateTime.UtcNow;
                 AdvanceProgress();
                 if (Session.Targets.Count > 0) WaitSeconds(Session.Settings.IntervalDetailMin, Session.Settings.IntervalDetailMax);
             }
