@@ -63,6 +63,8 @@ namespace Obsalin
             catch (Exception ex)
             {
                 App.Debug($"{i} - {ex.Message}", "");
+                // The dialog does not report OK, so the working form does not save these settings.
+                DialogResult = System.Windows.Forms.DialogResult.None;
             }
         }
 

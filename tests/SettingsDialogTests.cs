@@ -66,6 +66,15 @@ namespace Obsalin.Tests
             var shown = "";
             OnDialog(d => shown = Get<UITextBox>(d, "Password").Text, "btnCancel");
             Assert.Equal("secret", shown);
+
+            var afterOk = DialogResult.OK;
+            OnDialog(d =>
+            {
+                Get<UITextBox>(d, "IntervalListMin").Text = "x";
+                Get<Button>(d, "btnOK").PerformClick();
+                afterOk = d.DialogResult;
+            }, "btnCancel");
+            Assert.Equal(DialogResult.None, afterOk);
         }
 
         [Fact]
