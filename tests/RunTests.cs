@@ -103,7 +103,7 @@ namespace Obsalin.Tests
             Assert.False(File.Exists(sessionFile));
 
             // The host stops the plug-in while it waits after the first ad.
-            var timer = new System.Windows.Forms.Timer { Interval = 500 };
+            var timer = new System.Windows.Forms.Timer { Interval = 1000 };
             timer.Tick += (sender, e) => { timer.Stop(); first.Stop(); };
             timer.Start();
             await first.Start();
