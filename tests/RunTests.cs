@@ -14,6 +14,7 @@ namespace Obsalin.Tests
     {
         private readonly string Dir = Path.Combine(Path.GetTempPath(), "obsalin-" + Guid.NewGuid().ToString("N"));
         private readonly Account Account = new Account { Code = "T", Id = Guid.NewGuid().ToString("N") };
+        private string SessionFile => Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Session_T_" + Account.Id + ".json");
 
         public RunTests()
         {
@@ -28,7 +29,7 @@ namespace Obsalin.Tests
         public void Dispose()
         {
             Directory.Delete(Dir, true);
-            File.Delete(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Session_T_" + Account.Id + ".json"));
+            File.Delete(SessionFile);
         }
 
         internal static T Get<T>(object form, string name)
@@ -98,9 +99,8 @@ namespace Obsalin.Tests
         [Fact]
         public async Task RunClosedWithTargetsLeftResumesInANewForm()
         {
-            var sessionFile = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Session_T_" + Account.Id + ".json");
             var first = Plugin(s => s.IntervalDetailMin = s.IntervalDetailMax = 2);
-            Assert.False(File.Exists(sessionFile));
+            Assert.False(File.Exists(SessionFile));
 
             // The host stops the plug-in while it waits after the first ad.
             var timer = new System.Windows.Forms.Timer { Interval = 1000 };
