@@ -8,14 +8,14 @@ namespace Obsalin
         private void PhoneFormat_SelectedIndexChanged(object sender, EventArgs e)
         {
             Session.Settings.PhoneFormat = PhoneFormat.Text;
-            if (SdhInit) SetFilterPhoneInitial();
+            if (IsInitialized) SetFilterPhoneInitial();
         }
 
         private void FrmMyadsclassifiedComSetting_Load(object sender, EventArgs e)
         {
             SetCfg(Session.Settings);
 
-            SdhInit = true;
+            IsInitialized = true;
 
             SetFilterPhoneInitial();
         }

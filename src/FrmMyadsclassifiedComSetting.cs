@@ -6,7 +6,7 @@ namespace Obsalin
     public partial class FrmMyadsclassifiedComSetting : Sunny.UI.UIEditForm
     {
         private AppSession Session;
-        private bool SdhInit;
+        private bool IsInitialized;
         private System.ComponentModel.IContainer components;
         private Sunny.UI.UITabControl Tab1;
         private System.Windows.Forms.TabPage TabOptions;
@@ -45,7 +45,7 @@ namespace Obsalin
 
         public FrmMyadsclassifiedComSetting(AppSession session)
         {
-            SdhInit = false;
+            IsInitialized = false;
             components = null;
             InitializeComponent();
 
@@ -65,7 +65,7 @@ namespace Obsalin
 
         private void FilterPhoneInitial_TextChanged(object sender, EventArgs e)
         {
-            if (SdhInit) SetFilterPhoneInitial();
+            if (IsInitialized) SetFilterPhoneInitial();
         }
 
         public void SetCfg(AppSettings cfg)
