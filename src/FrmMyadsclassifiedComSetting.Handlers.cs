@@ -27,16 +27,16 @@ namespace Obsalin
 
         private void btnOK_Click(object sender, EventArgs e)
         {
-            int i = 0;
+            int step = 0;
 
             try
             {
-                i = 1;
+                step = 1;
            
                 Session.Settings.PhoneFormat = PhoneFormat.Text;
                 Session.Settings.FilterPhoneInitial = FilterPhoneInitial.Text;
 
-                i = 2;
+                step = 2;
 
                 if (IntervalListMin.Text == "") IntervalListMin.Text = "15";
                 if (IntervalListMax.Text == "") IntervalListMax.Text = "20";
@@ -47,7 +47,7 @@ namespace Obsalin
                 if (StringHelper.Right(FilterUrls.Text, 1) == "/")
                   FilterUrls.Text = StringHelper.Left(FilterUrls.Text, FilterUrls.Text.Length - 1);
 
-                i = 3;
+                step = 3;
                 Session.Settings.Username = Username.Text;
                 Session.Settings.Password = Password.Text.EncryptRSA("⋲⋧⋱⋠⋒⊲⊰⋧⊱⋏⋪⋕⋊⋈⊲⋗⋰⋪⋞⋈");
                 Session.Settings.IsSaveOnlyHasPhone = IsSaveOnlyHasPhone.Checked;
@@ -62,7 +62,7 @@ namespace Obsalin
             }
             catch (Exception ex)
             {
-                App.Debug($"{i} - {ex.Message}", "");
+                App.Debug($"{step} - {ex.Message}", "");
                 // The dialog does not report OK, so the working form does not save these settings.
                 DialogResult = System.Windows.Forms.DialogResult.None;
             }
@@ -101,15 +101,15 @@ namespace Obsalin
 
                 if (!string.IsNullOrEmpty(PhoneFormat.Text) && !string.IsNullOrEmpty(FilterPhoneInitial.Text))
                 {
-                    var s = StringHelper.GetBetween(PhoneFormat.Text, "\\{", "\\}");
+                    var countryCode = StringHelper.GetBetween(PhoneFormat.Text, "\\{", "\\}");
 
                     if (!string.IsNullOrEmpty(FilterPhoneInitial.Text))
                     {
-                        string[] t = FilterPhoneInitial.Text.Split(new[] { "," }, StringSplitOptions.None);
+                        string[] initials = FilterPhoneInitial.Text.Split(new[] { "," }, StringSplitOptions.None);
                         var list = new List<string>();
-                        foreach (var f in t)
+                        foreach (var f in initials)
                         {
-                            list.Add(s + f + "{0,7}");
+                            list.Add(countryCode + f + "{0,7}");
                         }
                         initial = string.Join("|", list);
                     }
