@@ -23,7 +23,7 @@ namespace Obsalin.Tests
             plugin.Stop();
             Assert.True(plugin.FrmPlugin.IsDisposed);
             plugin.PluginForm().Close();
-            File.Delete(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Session_CODE_plugin-test.json"));
+            File.Delete(RunTests.SessionFileOf(account));
         }
     }
 }

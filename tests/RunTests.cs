@@ -14,7 +14,9 @@ namespace Obsalin.Tests
     {
         private readonly string Dir = Path.Combine(Path.GetTempPath(), "obsalin-" + Guid.NewGuid().ToString("N"));
         private readonly Account Account = new Account { Code = "T", Id = Guid.NewGuid().ToString("N") };
-        private string SessionFile => Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Session_T_" + Account.Id + ".json");
+        // Where the working form keeps an account's session.
+        internal static string SessionFileOf(Account account) =>
+            Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Session_" + account.Code + "_" + account.Id + ".json");
 
         public RunTests()
         {
@@ -29,7 +31,7 @@ namespace Obsalin.Tests
         public void Dispose()
         {
             Directory.Delete(Dir, true);
-            File.Delete(SessionFile);
+            File.Delete(SessionFileOf(Account));
         }
 
         internal static T Get<T>(object form, string name)
@@ -100,7 +102,7 @@ namespace Obsalin.Tests
         public async Task RunClosedWithTargetsLeftResumesInANewForm()
         {
             var first = Plugin(s => s.IntervalDetailMin = s.IntervalDetailMax = 2);
-            Assert.False(File.Exists(SessionFile));
+            Assert.False(File.Exists(SessionFileOf(Account)));
 
             // The host stops the plug-in while it waits after the first ad.
             var timer = new System.Windows.Forms.Timer { Interval = 1000 };

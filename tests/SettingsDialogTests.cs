@@ -23,7 +23,7 @@ namespace Obsalin.Tests
         public void Dispose()
         {
             Plugin.PluginForm().Close();
-            File.Delete(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Session_T_" + Account.Id + ".json"));
+            File.Delete(SessionFileOf(Account));
         }
 
         // Opens the options dialog as the working form's button does, lets act fill it, then presses OK or Cancel.
